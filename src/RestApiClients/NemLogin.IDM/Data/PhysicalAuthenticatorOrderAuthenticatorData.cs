@@ -11,7 +11,7 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonProperty("authenticatorType", Required = Newtonsoft.Json.Required.Always)]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
-        public PhysicalAuthenticatorOrderAuthenticatorDataAuthenticatorType AuthenticatorType { get; set; }
+        public AuthenticatorTypesToShip AuthenticatorType { get; set; }
 
         [Newtonsoft.Json.JsonProperty("quantity", Required = Newtonsoft.Json.Required.Always)]
         public int Quantity { get; set; }

@@ -1,0 +1,27 @@
+using Newtonsoft.Json;
+
+namespace NemLogin.IDM
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class CertificateOrderDataGet
+    {
+        [Newtonsoft.Json.JsonProperty("uuid", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        public System.Guid Uuid { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("identityUuid", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        public System.Guid IdentityUuid { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("certificateType", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public CertificateOrderDataGetCertificateType CertificateType { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("oneTimePasscode", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        public string OneTimePasscode { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("certificate", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        public string Certificate { get; set; }
+    }
+}

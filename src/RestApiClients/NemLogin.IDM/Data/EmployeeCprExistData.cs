@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+
+namespace NemLogin.IDM
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class EmployeeCprExistData
+    {
+        [Newtonsoft.Json.JsonProperty("cprNumber", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        public string CprNumber { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using Newtonsoft.Json;
+
+namespace NemLogin.IDM
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class EmployeeIdentityDataGet
+    {
+        [Newtonsoft.Json.JsonProperty("uuid", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        public System.Guid Uuid { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("profile", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        public EmployeeIdentityProfileDataGet Profile { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("seNumber", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        public string SeNumber { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("productionUnitNumber", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        public string ProductionUnitNumber { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("allowSigning", Required = Newtonsoft.Json.Required.Always)]
+        public bool AllowSigning { get; set; }
+    }
+}

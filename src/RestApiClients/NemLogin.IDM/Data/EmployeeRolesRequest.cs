@@ -1,0 +1,22 @@
+using Newtonsoft.Json;
+
+namespace NemLogin.IDM
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class EmployeeRolesRequest
+    {
+        [Newtonsoft.Json.JsonProperty("uuid", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        public System.Guid Uuid { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("identityUuid", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        public System.Guid IdentityUuid { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("roleUuids", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<System.Guid> RoleUuids { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("approved", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        public bool? Approved { get; set; }
+    }
+}
