@@ -2514,6 +2514,8 @@ namespace NemLogin.IDM
                             headers[header.Key] = header.Value;
                         throw new ApiException("The HTTP status code of the response was not expected (" + status + ").", status, text, headers, null);
                     }
+                    if (typeof(T) == typeof(object))
+                        return default(T);
                     if (typeof(T) == typeof(string) && response.Content.Headers.ContentType?.MediaType != "application/json")
                         return (T)(object)text;
                     return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(text, _settings);

@@ -20,11 +20,13 @@ namespace NemLogin.IDM.Tests
         }
 
         [Theory]
-        [InlineData(204)]
-        [InlineData(202)]
-        public async Task An_operation_without_a_result_accepts_a_2xx_answer_without_a_body(int status)
+        [InlineData(204, "")]
+        [InlineData(202, "Accepted")]
+        public async Task An_operation_without_a_result_reads_no_body_from_a_2xx_answer(int status, string body)
         {
             _handler.Status = status;
+            _handler.MediaType = "text/plain";
+            _handler.Body = body;
             await FakeHandler.Client(_handler).ValuesService_GetRolesAsync();
             Assert.Equal("GET http://idm.test/api/values/roles", _handler.Last.Method + " " + _handler.Last.Url);
             Assert.Null(_handler.Last.Body);
