@@ -48,6 +48,13 @@ void Known(Guid identity)
     if (!employees.ContainsKey(identity) && !orgIdentities.ContainsKey(identity))
         throw new Fail(404, "No identity " + identity);
 }
+void Forget(Guid identity)
+{
+    foreach (var group in groups.Values)
+        group.Members.Remove(identity);
+    foreach (var employee in employees.Values)
+        employee.Seals.Remove(identity);
+}
 bool Matches(string text, params string[] values) => text == null || values.Any(v => v != null && v.Contains(text, StringComparison.OrdinalIgnoreCase));
 string Code() => Convert.ToHexString(RandomNumberGenerator.GetBytes(5));
 ProfileActivationInformationData Activation() => new ProfileActivationInformationData { ActivationCode = Code(), ValidTo = DateTimeOffset.UtcNow.AddDays(14) };
@@ -251,7 +258,11 @@ api.MapGet("/api/certificateorders/emailvalidation/{identityUuid}", (Guid identi
 api.MapGet("/api/employees/current", () => new CurrentIdentityData { Uuid = me, Name = Find(employees, me, "employee").Name, CvrNumber = seed.Organization.CvrNumber });
 api.MapPost("/api/employees", (Body<EmployeeIdentityDataCreate> body) => new CreateEmployeeIdentityData { Uuid = AddEmployee(body.Value.Profile) });
 api.MapGet("/api/employees/{uuid}", (Guid uuid) => Find(employees, uuid, "employee").Data);
-api.MapDelete("/api/employees/{uuid}", (Guid uuid) => { employees.Remove(Find(employees, uuid, "employee").Data.Uuid); });
+api.MapDelete("/api/employees/{uuid}", (Guid uuid) =>
+{
+    employees.Remove(Find(employees, uuid, "employee").Data.Uuid);
+    Forget(uuid);
+});
 api.MapPost("/api/employees/{uuid}/actionlog", (Guid uuid, Body<EmployeeActionLogFilter> body) => new EmployeeActionLogResponseGet
 {
     Actions = Find(employees, uuid, "employee").Actions.Where(a => (body.Value.From == null || a.Time >= body.Value.From) && (body.Value.To == null || a.Time <= body.Value.To)).ToList(),
@@ -401,7 +412,11 @@ api.MapPost("/api/organizationidentities", (Body<OrganizationIdentityDataCreate>
     return orgIdentities[identity.Uuid] = identity;
 });
 api.MapGet("/api/organizationidentities/{uuid}", (Guid uuid) => Find(orgIdentities, uuid, "organization identity"));
-api.MapDelete("/api/organizationidentities/{uuid}", (Guid uuid) => { orgIdentities.Remove(Find(orgIdentities, uuid, "organization identity").Uuid); });
+api.MapDelete("/api/organizationidentities/{uuid}", (Guid uuid) =>
+{
+    orgIdentities.Remove(Find(orgIdentities, uuid, "organization identity").Uuid);
+    Forget(uuid);
+});
 api.MapPut("/api/organizationidentities/{uuid}/profile", (Guid uuid, Body<OrganizationIdentityProfileDataUpdate> body) =>
 {
     var identity = Find(orgIdentities, uuid, "organization identity");
