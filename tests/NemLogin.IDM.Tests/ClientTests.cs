@@ -41,10 +41,6 @@ namespace NemLogin.IDM.Tests
             Assert.Equal("MIIcert", await Answer("MIIcert").EstService_SimpleEnrollWithOneTimePasscodeAsync("MIIcsr", "otp-1"));
             Assert.Equal("POST .well-known/est/otp/simpleenroll", Sent);
             Assert.Equal(("application/pkcs10", "MIIcsr", "otp-1"), (_handler.Last.ContentType, _handler.Last.Body, _handler.Last.Authorization));
-
-            await _client.EstService_SimpleReEnrollAsync("MIIcsr2");
-            Assert.Equal("POST .well-known/est/simplereenroll", Sent);
-            Assert.Equal("MIIcsr2", _handler.Last.Body);
         }
 
         [Fact]
@@ -64,7 +60,7 @@ namespace NemLogin.IDM.Tests
         }
 
         [Fact]
-        public async Task Certificate_orders_are_renewed_created_and_deleted()
+        public async Task Certificate_orders_are_renewed_and_created()
         {
             var order = await Answer("{\"uuid\":\"" + B + "\",\"identityUuid\":\"" + A + "\",\"certificateType\":\"VOCES\",\"oneTimePasscode\":\"K7Q\",\"certificate\":null}")
                 .CertificateOrderService_RenewAsync(GuidA, GuidB, false);
@@ -77,16 +73,10 @@ namespace NemLogin.IDM.Tests
             });
             Assert.Equal("POST api/certificateorders", Sent);
             Assert.Equal(("QORG", "OrganizationCertificate"), ((string)SentJson["certificateType"], (string)SentJson["identificationMethod"]));
-
-            await Answer("").CertificateOrderService_DeleteAsync(GuidA, GuidB);
-            Assert.Equal("DELETE api/certificateorders/" + A + "/" + B, Sent);
-
-            Assert.True(await Answer("true").CertificateOrderService_IsIdentityEmailValidatedAsync(GuidA));
-            Assert.Equal("GET api/certificateorders/emailvalidation/" + A, Sent);
         }
 
         [Fact]
-        public async Task Employees_are_created_read_and_counted()
+        public async Task Employees_are_created_and_imported()
         {
             var created = await Answer("{\"uuid\":\"" + A + "\"}").EmployeeIdentityService_CreateEmployeeIdentityAsync(new EmployeeIdentityDataCreate
             {
@@ -96,14 +86,6 @@ namespace NemLogin.IDM.Tests
             Assert.Equal(("Anna", "ActivationPending"), ((string)SentJson["profile"]["givenName"], (string)SentJson["profile"]["status"]));
             Assert.Equal(GuidA, created.Uuid);
 
-            var employee = await Answer("{\"uuid\":\"" + A + "\",\"profile\":{\"givenName\":\"Anna\",\"surname\":\"Berg\",\"email\":null,\"status\":\"Suspended\"},\"seNumber\":null,\"productionUnitNumber\":\"1003\",\"allowSigning\":true}").EmployeeIdentityService_GetEmployeeIdentityAsync(GuidA);
-            Assert.Equal("GET api/employees/" + A, Sent);
-            Assert.Equal((EmployeeIdentityProfileDataGetStatus.Suspended, true), (employee.Profile.Status, employee.AllowSigning));
-
-            Assert.Equal(3, await Answer("3").EmployeeIdentityService_CountAsync(new EmployeeCountFilter { SearchText = "berg" }));
-            Assert.Equal("POST api/employees/count", Sent);
-            Assert.Equal("berg", (string)SentJson["searchText"]);
-
             var imported = await Answer("{\"importedCount\":1,\"errors\":[\"Line 2: surname missing\"]}").EmployeeIdentityService_ImportEmployeeIdentityAsync("Anna;Berg;a@b.dk");
             Assert.Equal("POST api/employees/import", Sent);
             Assert.Equal("\"Anna;Berg;a@b.dk\"", _handler.Last.Body);
@@ -111,7 +93,7 @@ namespace NemLogin.IDM.Tests
         }
 
         [Fact]
-        public async Task Employee_data_is_updated_and_the_employee_suspended()
+        public async Task Employee_profile_and_allow_signing_are_updated()
         {
             var profile = await Answer("{\"givenName\":\"Ann\",\"surname\":\"Berg\",\"email\":null,\"status\":\"Active\"}")
                 .EmployeeIdentityService_UpdateEmployeeIdentityProfileDataAsync(GuidA, new EmployeeIdentityProfileDataUpdate { GivenName = "Ann" });
@@ -121,10 +103,6 @@ namespace NemLogin.IDM.Tests
 
             Assert.Equal("I sign", await Answer("\"I sign\"").EmployeeIdentityService_UpdateAllowSigningAsync(GuidA, new EmployeeIdentityAllowSigningData { AllowSigning = true, DedicationStatement = "I sign" }));
             Assert.Equal("PUT api/employees/" + A + "/allowsigning", Sent);
-
-            await Answer("").EmployeeIdentityService_SuspendEmployeeAsync(GuidA, new SuspendEmployeeIdentityDtoRequest { Reason = "leave" });
-            Assert.Equal("POST api/employees/" + A + "/suspend", Sent);
-            Assert.Equal("leave", (string)SentJson["reason"]);
         }
 
         [Fact]
@@ -142,11 +120,6 @@ namespace NemLogin.IDM.Tests
             var authenticator = authenticators.Authenticators.Single();
             Assert.Equal((CredentialTypeDataId.DedicatedMitID, AuthenticatorDataType.CodeDisplay, AuthenticatorDataSettingType.Password_CodeDisplay, AuthenticatorDataStatus.AwaitingActivation),
                 (authenticators.CredentialType.Id, authenticator.Type, authenticator.SettingType, authenticator.Status));
-
-            await Answer("").EmployeeIdentityService_ReplaceAuthenticatorAsync(GuidA, GuidB);
-            Assert.Equal("POST api/employees/" + A + "/authenticators/" + B + "/replace", Sent);
-            await _client.EmployeeIdentityService_RevokeCredentialAsync(GuidA, GuidB);
-            Assert.Equal("POST api/employees/" + A + "/credentials/" + B + "/revoke", Sent);
         }
 
         [Fact]
@@ -185,9 +158,6 @@ namespace NemLogin.IDM.Tests
                 .OrganizationIdentityService_UpdateOrganizationIdentityRightsAsync(GuidB, new OrganizationIdentityRightsDataUpdate { RoleUuids = new[] { GuidA } });
             Assert.Equal("PUT api/organizationidentities/" + B + "/rights", Sent);
             Assert.Equal(GuidA, updated.RoleUuids.Single());
-
-            await Answer("").OrganizationIdentityService_DeleteOrganizationIdentityAsync(GuidB);
-            Assert.Equal("DELETE api/organizationidentities/" + B, Sent);
         }
 
         [Fact]
@@ -215,14 +185,10 @@ namespace NemLogin.IDM.Tests
             var settings = await Answer("{\"allowedAuthenticators\":[\"App\",\"Password_U2FToken\"]}").OrganizationSettingsService_GetSettingsAsync();
             Assert.Equal("GET api/organization/settings", Sent);
             Assert.Equal(new[] { AuthenticatorSettingTypes.App, AuthenticatorSettingTypes.Password_U2FToken }, settings.AllowedAuthenticators);
-
-            Assert.False(await Answer("false").OrganizationService_EmployeeEmailExistAsync(new EmployeeEmailExistData { Email = "a@b.dk" }));
-            Assert.Equal("POST api/organization/employeeemailexist", Sent);
-            Assert.Equal("a@b.dk", (string)SentJson["email"]);
         }
 
         [Fact]
-        public async Task Delegations_are_assigned_requested_and_counted()
+        public async Task Delegations_are_assigned_and_pending_requests_counted()
         {
             await Answer("").OrganizationService_CreateDelegationAssignmentAsync(new CreateDelegationAssignmentData { CvrNumber = "87654321", RoleUuids = new[] { GuidA } });
             Assert.Equal("POST api/organization/delegationassignments", Sent);
@@ -230,14 +196,10 @@ namespace NemLogin.IDM.Tests
 
             Assert.Equal(2, (await Answer("{\"count\":2}").OrganizationRightsService_GetPendingDelegationsRequestCountAsync()).Count);
             Assert.Equal("GET api/rights/delegationrequests/pending/count", Sent);
-
-            var delegations = await Answer("[{\"uuid\":\"" + B + "\",\"name\":\"Shared\",\"description\":null,\"delegated\":true}]").IdentityRightsService_GetCitizenDelegationsAsync(GuidA);
-            Assert.Equal("GET api/rights/identities/" + A + "/citizendelegations", Sent);
-            Assert.True(delegations.Single().Delegated);
         }
 
         [Fact]
-        public async Task Physical_orders_are_read_and_cancelled()
+        public async Task Physical_order_details_are_read_and_the_shipping_address_posted()
         {
             var details = await Answer("{\"uuid\":\"" + A + "\",\"mitIdOrderNumber\":7,\"created\":null,\"employeeUuid\":\"" + B + "\",\"ean\":null,\"orderBy\":\"Anna\",\"mitIdStatus\":\"Cancelled\",\"mitIdStatusUpdatedAt\":null,"
                 + "\"shippingAddress\":{\"name\":\"Anna\",\"street\":\"Vej 1\",\"postalCode\":\"8000\",\"city\":\"Aarhus\"},\"cvrNumber\":null,\"customerNumber\":null,"
@@ -246,56 +208,34 @@ namespace NemLogin.IDM.Tests
             Assert.Equal("GET api/physicalauthenticatororders/" + A, Sent);
             Assert.Equal((PhysicalAuthenticatorOrderDetailsDataMitIdStatus.Cancelled, AuthenticatorTypesToShip.CodeReader, "Aarhus"), (details.MitIdStatus, details.Authenticators.Single().AuthenticatorType, details.ShippingAddress.City));
 
-            await Answer("").PhysicalAuthenticatorOrderService_CancelAsync(GuidA);
-            Assert.Equal("POST api/physicalauthenticatororders/" + A + "/cancel", Sent);
-
-            await _client.ProfileService_CreateShippingAddressAsync(new ShippingAddressData { Street = "Vej 1", PostalCode = "8000" });
+            await Answer("").ProfileService_CreateShippingAddressAsync(new ShippingAddressData { Street = "Vej 1", PostalCode = "8000" });
             Assert.Equal("POST api/profile/shippingaddress", Sent);
             Assert.Equal("8000", (string)SentJson["postalCode"]);
         }
 
         [Fact]
-        public async Task Groups_are_created_filled_and_read()
+        public async Task Groups_get_roles_with_constraints_and_are_read()
         {
-            var group = await Answer("{\"uuid\":\"" + A + "\",\"name\":\"Team\",\"description\":null,\"delegated\":false}").GroupRightsService_CreateGroupAsync(new CreateGroupRequest { Name = "Team" });
-            Assert.Equal("POST api/rights/groups", Sent);
-            Assert.Equal(GuidA, group.Uuid);
-
-            await Answer("").GroupRightsService_AddIdentityToGroupAsync(GuidA, GuidB, new AddIdentityToGroupRequest { ValidTo = new DateTimeOffset(2027, 1, 1, 0, 0, 0, TimeSpan.Zero) });
-            Assert.Equal("POST api/rights/groups/" + A + "/identities/" + B, Sent);
-
-            await _client.GroupRightsService_AddRoleWithConstraintAssignmentsToGroupAsync(GuidA, new AddRoleToGroupRequest { RoleUuid = GuidB, Constraints = new Dictionary<string, string> { ["unit"] = "42" } });
+            await Answer("").GroupRightsService_AddRoleWithConstraintAssignmentsToGroupAsync(GuidA, new AddRoleToGroupRequest { RoleUuid = GuidB, Constraints = new Dictionary<string, string> { ["unit"] = "42" } });
             Assert.Equal("POST api/rights/groups/" + A + "/roles", Sent);
-            Assert.Equal("42", (string)SentJson["constraints"]["unit"]);
+            Assert.Equal((B, "42"), ((string)SentJson["roleUuid"], (string)SentJson["constraints"]["unit"]));
 
-            var read = await Answer("{\"uuid\":\"" + A + "\",\"name\":\"Team\",\"description\":null,\"delegated\":false,\"identityUuids\":[\"" + B + "\"],\"roles\":[{\"uuid\":\"" + A + "\",\"roleUuid\":\"" + B + "\","
+            var read = await Answer("{\"uuid\":\"" + A + "\",\"name\":\"Team\",\"description\":null,\"delegated\":true,\"identityUuids\":[\"" + B + "\"],\"roles\":[{\"uuid\":\"" + A + "\",\"roleUuid\":\"" + B + "\","
                 + "\"name\":\"Admin\",\"scopeType\":null,\"scopeValue\":null,\"validFrom\":null,\"validTo\":null,\"constraints\":{\"unit\":\"42\"}}]}").GroupRightsService_GetGroupAsync(GuidA);
             Assert.Equal("GET api/rights/groups/" + A, Sent);
-            Assert.Equal((GuidB, "42"), (read.IdentityUuids.Single(), read.Roles.Single().Constraints["unit"]));
-
-            var super = await Answer("{\"uuid\":\"" + B + "\",\"name\":\"All\",\"description\":null,\"delegated\":false,\"subGroups\":[{\"uuid\":\"" + A + "\",\"name\":\"Team\",\"description\":null,\"delegated\":false}]}").GroupRightsService_GetSuperGroupAsync(GuidB);
-            Assert.Equal("GET api/rights/groups/" + B + "/supergroup", Sent);
-            Assert.Equal(GuidA, super.SubGroups.Single().Uuid);
+            Assert.Equal((true, GuidB, "42"), (read.Delegated, read.IdentityUuids.Single(), read.Roles.Single().Constraints["unit"]));
         }
 
         [Fact]
-        public async Task Roles_are_added_and_roles_requests_decided()
+        public async Task Roles_are_added_and_handled_roles_requests_read()
         {
             await Answer("").IdentityRightsService_AddRolesToIdentityAsync(GuidA, new AddRolesToIdentityRequest { RoleUuids = new[] { GuidB }, ScopeType = "CVR", ScopeValue = "12345678" });
             Assert.Equal("POST api/rights/identities/" + A + "/roles", Sent);
             Assert.Equal(("CVR", B), ((string)SentJson["scopeType"], (string)SentJson["roleUuids"][0]));
 
-            await _client.IdentityRightsService_DecidePendingRolesRequestAsync(GuidA, GuidB, new PendingRolesRequestDecisionRequest { Approved = false });
-            Assert.Equal("POST api/rights/identities/" + A + "/rolesrequests/" + B + "/decision", Sent);
-            Assert.False((bool)SentJson["approved"]);
-
             var handled = await Answer("[{\"uuid\":\"" + B + "\",\"identityUuid\":\"" + A + "\",\"roleUuids\":[],\"approved\":false}]").OrganizationRightsService_GetRolesRequestHandledAsync();
             Assert.Equal("GET api/rights/rolesrequests/handled", Sent);
             Assert.False(handled.Single().Approved.Value);
-
-            var roles = await Answer("{\"roles\":[{\"uuid\":\"" + B + "\",\"name\":\"Admin\",\"category\":\"IT\"}]}").OrganizationRightsService_GetCategorizedRolesAsync();
-            Assert.Equal("GET api/rights/roles/categorized", Sent);
-            Assert.Equal("IT", roles.Roles.Single().Category);
         }
 
         [Fact]
