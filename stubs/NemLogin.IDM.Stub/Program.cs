@@ -202,8 +202,9 @@ api.MapPost("/.well-known/est/otp/simpleenroll", (HttpRequest request, Body<stri
     certificateOrders.Remove(order.Uuid);
     return Results.Text(certificate);
 });
-api.MapPost("/.well-known/est/simpleenroll", (Body<string> csr) => Results.Text(Enroll(csr.Value, me, CertificateDataType.MOCES, CertificateDataIdentificationMethod.Login)));
-api.MapPost("/.well-known/est/simplereenroll", (Body<string> csr) => Results.Text(Enroll(csr.Value, me, CertificateDataType.MOCES, CertificateDataIdentificationMethod.Login)));
+Func<Body<string>, IResult> enrollLoggedIn = csr => Results.Text(Enroll(csr.Value, me, CertificateDataType.MOCES, CertificateDataIdentificationMethod.Login));
+api.MapPost("/.well-known/est/simpleenroll", enrollLoggedIn);
+api.MapPost("/.well-known/est/simplereenroll", enrollLoggedIn);
 
 api.MapGet("/api/certificates/employees/{identityUuid}", (Guid identityUuid) => ListOf(certificates, Find(employees, identityUuid, "employee").Data.Uuid));
 api.MapGet("/api/certificates/organizations/{identityUuid}", (Guid identityUuid) => ListOf(certificates, Find(orgIdentities, identityUuid, "organization identity").Uuid));
