@@ -652,7 +652,7 @@ namespace NemLogin.IDM.Stub
         }
     }
 
-    // Writes every property, nulls too, as the service does, and reads bodies that leave the optional ones out.
+    // Writes every property, nulls too, as the service does.
     public class Wire : DefaultContractResolver
     {
         public static readonly JsonSerializerSettings Settings = new JsonSerializerSettings { ContractResolver = new Wire() };
@@ -661,8 +661,6 @@ namespace NemLogin.IDM.Stub
         {
             var property = base.CreateProperty(member, memberSerialization);
             property.NullValueHandling = NullValueHandling.Include;
-            if (property.Required == Required.AllowNull)
-                property.Required = Required.Default;
             return property;
         }
     }

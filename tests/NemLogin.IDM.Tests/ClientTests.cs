@@ -245,6 +245,10 @@ namespace NemLogin.IDM.Tests
             Assert.Equal("GET api/validation/ean/5790000000005", Sent);
             Assert.Equal(EanValidationResponseValidationStatus.NotValid, ean.ValidationStatus);
 
+            var valid = await Answer("{\"validationStatus\":\"Valid\"}").ValidationService_ValidateEanAsync("05790000000005");
+            Assert.Equal(EanValidationResponseValidationStatus.Valid, valid.ValidationStatus);
+            Assert.Null(valid.Errors);
+
             var cpr = await Answer("{\"validationStatus\":\"NameNotValid\",\"errors\":null,\"isImmediateActivated\":false}").ValidationService_ValidateCprNameAsync(new CprNameValidationData { CprNumber = "0101901234", GivenName = " ", Surname = "Berg" });
             Assert.Equal("POST api/validation/cprname", Sent);
             Assert.Equal("0101901234", (string)SentJson["cprNumber"]);

@@ -9,7 +9,7 @@ namespace NemLogin.IDM
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         public System.Guid RoleUuid { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("constraints", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("constraints", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Collections.Generic.IDictionary<string, string> Constraints { get; set; }
     }
 }

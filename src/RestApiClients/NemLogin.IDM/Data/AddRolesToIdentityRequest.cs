@@ -5,19 +5,19 @@ namespace NemLogin.IDM
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class AddRolesToIdentityRequest
     {
-        [Newtonsoft.Json.JsonProperty("roleUuids", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("roleUuids", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Collections.Generic.ICollection<System.Guid> RoleUuids { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("scopeType", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("scopeType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string ScopeType { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("scopeValue", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("scopeValue", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string ScopeValue { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("validFrom", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("validFrom", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.DateTimeOffset? ValidFrom { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("validTo", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("validTo", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.DateTimeOffset? ValidTo { get; set; }
     }
 }

@@ -5,10 +5,10 @@ namespace NemLogin.IDM
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class AuthenticatorSettingDataRequest
     {
-        [Newtonsoft.Json.JsonProperty("cprNumber", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("cprNumber", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string CprNumber { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("assuranceLevel", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("assuranceLevel", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string AssuranceLevel { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace NemLogin.IDM
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         public System.Guid IdentityUuid { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("certificateUuids", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("certificateUuids", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Collections.Generic.ICollection<System.Guid> CertificateUuids { get; set; }
     }
 }

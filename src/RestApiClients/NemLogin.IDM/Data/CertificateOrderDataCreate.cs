@@ -19,7 +19,7 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public CertificateOrderDataCreateIdentificationMethod IdentificationMethod { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("csr", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("csr", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string Csr { get; set; }
     }
 }

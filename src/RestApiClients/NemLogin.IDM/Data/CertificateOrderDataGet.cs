@@ -18,10 +18,10 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public CertificateOrderDataGetCertificateType CertificateType { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("oneTimePasscode", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("oneTimePasscode", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string OneTimePasscode { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("certificate", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("certificate", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string Certificate { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonProperty("allowSigning", Required = Newtonsoft.Json.Required.Always)]
         public bool AllowSigning { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("dedicationStatement", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("dedicationStatement", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string DedicationStatement { get; set; }
     }
 }

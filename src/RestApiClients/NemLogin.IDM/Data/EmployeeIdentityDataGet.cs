@@ -9,13 +9,13 @@ namespace NemLogin.IDM
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         public System.Guid Uuid { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("profile", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("profile", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public EmployeeIdentityProfileDataGet Profile { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("seNumber", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("seNumber", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string SeNumber { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("productionUnitNumber", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("productionUnitNumber", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string ProductionUnitNumber { get; set; }
 
         [Newtonsoft.Json.JsonProperty("allowSigning", Required = Newtonsoft.Json.Required.Always)]

@@ -8,7 +8,7 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonProperty("importedCount", Required = Newtonsoft.Json.Required.Always)]
         public int ImportedCount { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("errors", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("errors", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Collections.Generic.ICollection<string> Errors { get; set; }
     }
 }

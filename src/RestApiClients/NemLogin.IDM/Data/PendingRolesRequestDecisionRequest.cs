@@ -8,7 +8,7 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonProperty("approved", Required = Newtonsoft.Json.Required.Always)]
         public bool Approved { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("comment", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("comment", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string Comment { get; set; }
     }
 }

@@ -12,16 +12,16 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonProperty("mitIdOrderNumber", Required = Newtonsoft.Json.Required.Always)]
         public int MitIdOrderNumber { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("created", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("created", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.DateTimeOffset? Created { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("employeeUuid", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("employeeUuid", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Guid? EmployeeUuid { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("ean", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ean", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string Ean { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("orderBy", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("orderBy", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string OrderBy { get; set; }
 
         [Newtonsoft.Json.JsonProperty("mitIdStatus", Required = Newtonsoft.Json.Required.Always)]
@@ -29,19 +29,19 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public PhysicalAuthenticatorOrderDetailsDataMitIdStatus MitIdStatus { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("mitIdStatusUpdatedAt", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("mitIdStatusUpdatedAt", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.DateTimeOffset? MitIdStatusUpdatedAt { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("shippingAddress", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("shippingAddress", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public ShippingAddressData ShippingAddress { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("cvrNumber", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("cvrNumber", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string CvrNumber { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("authenticators", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("authenticators", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Collections.Generic.ICollection<PhysicalAuthenticatorOrderAuthenticatorData> Authenticators { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("customerNumber", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("customerNumber", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string CustomerNumber { get; set; }
 
         [Newtonsoft.Json.JsonProperty("canBeReshipped", Required = Newtonsoft.Json.Required.Always)]

@@ -12,10 +12,10 @@ namespace NemLogin.IDM
         [Newtonsoft.Json.JsonProperty("mitIdOrderNumber", Required = Newtonsoft.Json.Required.Always)]
         public int MitIdOrderNumber { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("employeeUuid", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("employeeUuid", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Guid? EmployeeUuid { get; set; }
 
-        [Newtonsoft.Json.JsonProperty("orderBy", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("orderBy", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string OrderBy { get; set; }
     }
 }
